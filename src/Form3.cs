@@ -540,7 +540,7 @@ namespace WindowsApplication7
 				new SolidBrush(Color.Blue),0,0);
 			grfx.TranslateTransform(120,225);
 			grfx.RotateTransform(360);
-			grfx.DrawString(Convert.ToString(mass[z].Thickness),new Font("Arial",8),
+			grfx.DrawString(Convert.ToString(mass[z].Span),new Font("Arial",8),
 				new SolidBrush(Color.Blue),0,0);
 		}
 		/// <summary>
@@ -618,7 +618,7 @@ namespace WindowsApplication7
 					grfx.DrawLine(new Pen(Color.White,1),x1+24,y1,x1+26,y2);
 					x1=x1+30;
 				}
-				grfx.DrawLine(new Pen(Color.White,1),x1,y1,x2+20,y1);
+				grfx.DrawLine(new Pen(Color.White,1),x1,y1,x1+20,y1);
 			}
 		}
 

@@ -34,6 +34,11 @@ namespace WindowsApplication7
 			return Capture(form);
 		}
 
+		static int[] Pixels(Bitmap bmp, Rectangle r)
+		{
+			return Enumerable.Range(0, r.Width * r.Height).Select(i => bmp.GetPixel(r.X + i % r.Width, r.Y + i / r.Width).ToArgb()).ToArray();
+		}
+
 		static Form3 ShowKernmasse()
 		{
 			Form3 form = new Form3();
@@ -94,6 +99,34 @@ namespace WindowsApplication7
 						Assert.Equal(coral, none.GetPixel(p.X, p.Y).ToArgb());
 				form.Controls.OfType<Button>().Single().PerformClick();
 				Assert.True(form.IsDisposed);
+			}
+		}
+
+		// The measurements drawn must be the core's own.
+
+		[Fact]
+		public void MCoreRightLabelShowsWindowHeight()
+		{
+			Rectangle yoke = new Rectangle(228, 28, 22, 34);
+			Rectangle window = new Rectangle(455, 152, 25, 46);
+			using (Form3 form = ShowKernmasse())
+			using (Bitmap m20 = Pick(form, 0))
+			using (Bitmap m42 = Pick(form, 2))
+			{
+				// both yokes are 3.5 thick; the windows are 13 and 30 high
+				Assert.Equal(Pixels(m20, yoke), Pixels(m42, yoke));
+				Assert.NotEqual(Pixels(m20, window), Pixels(m42, window));
+			}
+		}
+
+		[Fact]
+		public void EICentreLineEndsAtIPiece()
+		{
+			using (Form3 form = ShowKernmasse())
+			using (Bitmap ei = Pick(form, 9))
+			{
+				Assert.Equal(black, ei.GetPixel(490, 170).ToArgb());
+				Assert.Equal(coral, ei.GetPixel(496, 170).ToArgb());
 			}
 		}
 	}
