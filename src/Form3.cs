@@ -167,14 +167,14 @@ namespace WindowsApplication7
 			mass[1].Offset=6.5;
 			mass[2].Size=42;
 			mass[2].Length=42;
-			mass[2].Thickness=3.5;
+			mass[2].Thickness=6;
 			mass[2].Depth=12;
 			mass[2].Span=30;
 			mass[2].Offset=9;
 			mass[3].Size=55;
 			mass[3].Length=55;
 			mass[3].Thickness=8.5;
-			mass[3].Depth=27;
+			mass[3].Depth=17;
 			mass[3].Span=38;
 			mass[3].Offset=10.5;
 			mass[4].Size=65;
@@ -187,8 +187,8 @@ namespace WindowsApplication7
 			mass[5].Length=74;
 			mass[5].Thickness=11.5;
 			mass[5].Depth=23;
-			mass[5].Span=14;
-			mass[5].Offset=4;
+			mass[5].Span=51;
+			mass[5].Offset=14;
 			mass[6].Size=85;
 			mass[6].Length=85;
 			mass[6].Thickness=14.5;
@@ -233,10 +233,10 @@ namespace WindowsApplication7
 			mass[12].Offset=14;
 			mass[13].Size=96;
 			mass[13].Length=64;
-			mass[13].Thickness=28;
-			mass[13].Depth=14;
-			mass[13].Span=42;
-			mass[13].Offset=14;
+			mass[13].Thickness=32;
+			mass[13].Depth=16;
+			mass[13].Span=48;
+			mass[13].Offset=16;
 			mass[14].Size=108;
 			mass[14].Length=72;
 			mass[14].Thickness=36;
@@ -310,7 +310,8 @@ namespace WindowsApplication7
 			grfx.DrawLine(new Pen (Color.White), x, y, x+l, y);
 			//Pfeilspitzen links
 			grfx.DrawLine(new Pen (Color.White), x, y, x+5, y+3);
-			grfx.DrawLine(new Pen (Color.White), x, y, x+5, y-3);}
+			grfx.DrawLine(new Pen (Color.White), x, y, x+5, y-3);
+			grfx.Dispose();}
 		private void pfeil_rechts(int x, int y, int l)
 			//Pfeil nach rechts
 		{Graphics grfx = this.CreateGraphics();
@@ -318,7 +319,8 @@ namespace WindowsApplication7
 			grfx.DrawLine(new Pen (Color.White), x, y, x+l, y);
 			//Pfeilspitzen rechts
 			grfx.DrawLine(new Pen (Color.White), x+l, y, x+l-5, y+3);
-			grfx.DrawLine(new Pen (Color.White), x+l, y, x+l-5, y-3);}
+			grfx.DrawLine(new Pen (Color.White), x+l, y, x+l-5, y-3);
+			grfx.Dispose();}
 		private void pfeil_oben(int x, int y, int l)
 			//Pfeil nach oben
 		{Graphics grfx = this.CreateGraphics();
@@ -326,7 +328,8 @@ namespace WindowsApplication7
 			grfx.DrawLine(new Pen (Color.White), x, y, x, y+l);
 			//Pfeilspitzen oben
 			grfx.DrawLine(new Pen (Color.White), x, y, x+3, y+5);
-			grfx.DrawLine(new Pen (Color.White), x, y, x-3, y+5);}
+			grfx.DrawLine(new Pen (Color.White), x, y, x-3, y+5);
+			grfx.Dispose();}
 		/// <summary>
 		/// The head sits at the far end, y+l, so x, y is the top of the shaft, not the tip.
 		/// </summary>
@@ -337,7 +340,8 @@ namespace WindowsApplication7
 			grfx.DrawLine(new Pen (Color.White), x, y, x, y+l);
 			//Pfeilspitzen unten
 			grfx.DrawLine(new Pen (Color.White), x, y+l, x+3, y+l-5);
-			grfx.DrawLine(new Pen (Color.White), x, y+l, x-3, y+l-5);}
+			grfx.DrawLine(new Pen (Color.White), x, y+l, x-3, y+l-5);
+			grfx.Dispose();}
 		private void doppelpfeil_waagerecht(int x, int y, int l)
 			//waagrechter Doppelpfeil
 		{Graphics grfx = this.CreateGraphics();
@@ -348,7 +352,8 @@ namespace WindowsApplication7
 			grfx.DrawLine(new Pen (Color.White), x, y, x+5, y-3);
 			//Pfeilspitzen rechts
 			grfx.DrawLine(new Pen (Color.White), x+l, y, x+l-5, y+3);
-			grfx.DrawLine(new Pen (Color.White), x+l, y, x+l-5, y-3);}
+			grfx.DrawLine(new Pen (Color.White), x+l, y, x+l-5, y-3);
+			grfx.Dispose();}
 		private void doppelpfeil_senkrecht(int x, int y, int l)
 			//senkrechter Doppelpfeil
 		{Graphics grfx = this.CreateGraphics();
@@ -359,7 +364,8 @@ namespace WindowsApplication7
 			grfx.DrawLine(new Pen (Color.White), x, y, x-3, y+5);
 			//Pfeilspitzen unten
 			grfx.DrawLine(new Pen (Color.White), x, y+l, x+3, y+l-5);
-			grfx.DrawLine(new Pen (Color.White), x, y+l, x-3, y+l-5);}
+			grfx.DrawLine(new Pen (Color.White), x, y+l, x-3, y+l-5);
+			grfx.Dispose();}
 		/// <summary>
 		/// Fixed-pixel outline of the M shape inside the box 150,20 to 450,320; the dimension
 		/// arrows and helper lines line up with these coordinates, so changing one coordinate means
@@ -425,6 +431,7 @@ namespace WindowsApplication7
 			pfeil_unten(465,200,60);
 			doppelpfeil_waagerecht(200,185,65);
 			doppelpfeil_waagerecht(150,195,50);
+			grfx.Dispose();
 		}
 		private void eischnitt()
 		//zeichnet den Querschnitt der Formstücke EI
@@ -492,6 +499,7 @@ namespace WindowsApplication7
 			//Pfeile waagrecht links
 			doppelpfeil_waagerecht(430,345,60);
 			doppelpfeil_waagerecht(130,95,60);
+			grfx.Dispose();
 		}
 		/// <summary>
 		/// Draws the unrotated labels for an M shape at positions taken from the base fields.
@@ -511,6 +519,7 @@ namespace WindowsApplication7
 				new SolidBrush(Color.Blue),tkx,tky);
 			grfx.DrawString(Convert.ToString(mass[z].Offset),new Font("Arial",8),
 				new SolidBrush(Color.Blue),tpfx,tpfy);
+			grfx.Dispose();
 		}
 		/// <summary>
 		/// Each TranslateTransform and RotateTransform adds to the transform already in place, so
@@ -542,6 +551,7 @@ namespace WindowsApplication7
 			grfx.RotateTransform(360);
 			grfx.DrawString(Convert.ToString(mass[z].Span),new Font("Arial",8),
 				new SolidBrush(Color.Blue),0,0);
+			grfx.Dispose();
 		}
 		/// <summary>
 		/// Same as text_graphic, but with offsets matching the arrow positions in eischnitt.
@@ -561,6 +571,7 @@ namespace WindowsApplication7
 				new SolidBrush(Color.Blue),tkx+120,tky-93);
 			grfx.DrawString(Convert.ToString(mass[z].Depth),new Font("Arial",8),
 				new SolidBrush(Color.Blue),tkx+-15,tky-98);
+			grfx.Dispose();
 		}
 		/// <summary>
 		/// Uses the same stacked transforms as text_gedreht; the nonzero DrawString origins then
@@ -588,6 +599,7 @@ namespace WindowsApplication7
 			grfx.RotateTransform(360);
 			grfx.DrawString(Convert.ToString(mass[z].Offset),new Font("Arial",8),
 				new SolidBrush(Color.Blue),60,-225);
+			grfx.Dispose();
 		}
 		/// <summary>
 		/// Draws a dash-dot centre line: 12 cycles of 30 pixels (a 20 pixel dash and a 2 pixel dot
@@ -620,6 +632,7 @@ namespace WindowsApplication7
 				}
 				grfx.DrawLine(new Pen(Color.White,1),x1,y1,x1+20,y1);
 			}
+			grfx.Dispose();
 		}
 
 		private void button1_Click(object sender, System.EventArgs e)
@@ -794,6 +807,7 @@ namespace WindowsApplication7
 				strichpunkt(100,170,480,170);
 				break; 
 			} 
+			grfx.Dispose();
 		}
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -107,16 +108,35 @@ namespace WindowsApplication7
 		[Fact]
 		public void MCoreRightLabelShowsWindowHeight()
 		{
+			// In the turned frame the window label sits 225 right of and 130 below the top yoke
+			// label; for M 20 they read 13 and 3.5.
 			Rectangle yoke = new Rectangle(228, 28, 22, 34);
-			Rectangle window = new Rectangle(455, 152, 25, 46);
 			using (Form3 form = ShowKernmasse())
 			using (Bitmap m20 = Pick(form, 0))
-			using (Bitmap m42 = Pick(form, 2))
-			{
-				// both yokes are 3.5 thick; the windows are 13 and 30 high
-				Assert.Equal(Pixels(m20, yoke), Pixels(m42, yoke));
-				Assert.NotEqual(Pixels(m20, window), Pixels(m42, window));
-			}
+				Assert.NotEqual(Pixels(m20, yoke), Pixels(m20, new Rectangle(yoke.X + 225, yoke.Y + 130, yoke.Width, yoke.Height)));
+		}
+
+		[Fact]
+		public void PickedCoreMeasuresAddUpToItsOutline()
+		{
+			FieldInfo field = typeof(Form3).GetField("mass", BindingFlags.NonPublic | BindingFlags.Instance);
+			using (Form3 form = ShowKernmasse())
+				// the M rows and EI 42 to EI 120
+				for (int i = 0; i <= 15; i++)
+				{
+					form.Controls.OfType<ListBox>().Single().SelectedIndex = i;
+					Form3.Mass m = ((Form3.Mass[])field.GetValue(form))[i];
+					if (i <= 8)
+					{
+						Assert.Equal(m.Size, m.Depth + 2 * m.Thickness + 2 * m.Offset);
+						Assert.Equal(m.Length, m.Span + 2 * m.Thickness);
+					}
+					else
+					{
+						Assert.Equal(m.Size, m.Thickness + 2 * m.Depth + 2 * m.Offset);
+						Assert.Equal(m.Length, m.Span + m.Depth);
+					}
+				}
 		}
 
 		[Fact]
