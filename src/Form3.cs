@@ -570,7 +570,7 @@ namespace WindowsApplication7
 			grfx.DrawString(Convert.ToString(mass[z].Span),new Font("Arial",8),
 				new SolidBrush(Color.Blue),tkx+120,tky-93);
 			grfx.DrawString(Convert.ToString(mass[z].Depth),new Font("Arial",8),
-				new SolidBrush(Color.Blue),tkx+-15,tky-98);
+				new SolidBrush(Color.Blue),tkx-15,tky-98);
 			grfx.Dispose();
 		}
 		/// <summary>
