@@ -438,8 +438,8 @@ namespace WindowsApplication7
 		{
 			Graphics grfx = this.CreateGraphics();
 			//Draw Radien
-			Rectangle rqoben_li = new Rectangle(130,20,20,20);
-			grfx.DrawArc(new Pen(Color.Black,1),rqoben_li,180,90);
+			Rectangle roben_li = new Rectangle(130,20,20,20);
+			grfx.DrawArc(new Pen(Color.Black,1),roben_li,180,90);
 			Rectangle runten_li = new Rectangle(130,300,20,20);
 			grfx.DrawArc(new Pen(Color.Black,1),runten_li,180,-90);
 			Rectangle roben_re = new Rectangle(470,20,20,20);
@@ -467,14 +467,14 @@ namespace WindowsApplication7
 			grfx.DrawLine(new Pen(Color.Black,1), 410,20,410,70);
 			grfx.DrawLine(new Pen(Color.Black,1), 410,270,410,320);
 			grfx.DrawLine(new Pen(Color.Black,1), 410,130,410,205);
-			Rectangle rqoben_re = new Rectangle(160,35,15,15);
+			Rectangle rqoben_li = new Rectangle(160,35,15,15);
+			grfx.DrawEllipse(new Pen(Color.Black,1),rqoben_li);
+			Rectangle rqoben_re = new Rectangle(450,35,15,15);
 			grfx.DrawEllipse(new Pen(Color.Black,1),rqoben_re);
-			Rectangle rqoben = new Rectangle(450,35,15,15);
-			grfx.DrawEllipse(new Pen(Color.Black,1),rqoben);
-			Rectangle rqunten = new Rectangle(450,290,15,15);
-			grfx.DrawEllipse(new Pen(Color.Black,1),rqunten);
-			Rectangle rqunten_re = new Rectangle(160,290,15,15);
+			Rectangle rqunten_re = new Rectangle(450,290,15,15);
 			grfx.DrawEllipse(new Pen(Color.Black,1),rqunten_re);
+			Rectangle rqunten_li = new Rectangle(160,290,15,15);
+			grfx.DrawEllipse(new Pen(Color.Black,1),rqunten_li);
 			//Draw Hilfslinien
 			//oben
 			grfx.DrawLine(new Pen(Color.White,1), 100,20,140,20);
